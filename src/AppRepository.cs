@@ -1,0 +1,9 @@
+using System.Data.Entity;
+
+namespace JQGridMVC.Repository
+{
+    public class AppRepository : DbContext
+    {
+        public DbSet<FakeProfile> FakeProfiles { get; set; }
+    }
+}
